@@ -21,14 +21,14 @@ namespace scramble
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
-		public Scramble(string UrN, string PsWd)
+		public Scramble(string userName, string password)
 		{
 			//
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
 
-			ScrambledText =Jam(UrN, PsWd);
+			ScrambledText =Jam(userName, password);
 			currAcc=ScrambledText;
 		}
 		
@@ -52,9 +52,9 @@ namespace scramble
 			base.Dispose( disposing );
 		}
 
-		public static string Jam(string A, string B)
+		public static string Jam(string userName, string password)
 		{ 
-			string CData = A + B;
+			string CData = userName + password;
 			char[] c=CData.ToCharArray();
 			int[] temp=new Int32[c.Length];
 			for (int i=0;i<CData.Length;i++)
