@@ -56,11 +56,9 @@ namespace scramble
 		{ 
 			string CData = userName + password;
 			char[] c=CData.ToCharArray();
-			int[] temp=new Int32[c.Length];
 			for (int i=0;i<CData.Length;i++)
 			{
-				temp[i]=((Char)c[i])- 2;                
-				c[i]=((Char)temp[i]);
+				c[i]=(char)(c[i]-2);
 			}
 
 			CData="";
